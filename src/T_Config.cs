@@ -6,6 +6,8 @@ namespace RentaDor.Random.MODEL
 {
 	/// <summary>
 	/// 表：T_Config
+	/// Only a holder for the settings and licence values. No setter checks its input, so any
+	/// value, including null, zero or negative, is stored as given.
 	/// </summary>
 	public class T_Config
 	{
@@ -15,10 +17,6 @@ namespace RentaDor.Random.MODEL
 		/// ID
 		/// </summary>
 		private int  _id;
-		/// <summary>
-		/// Only a holder for the settings and licence values. No setter checks its input, so any
-		/// value, including null, zero or negative, is stored as given.
-		/// </summary>
 		public  int Id
 		{
 		  set{ _id=value;}

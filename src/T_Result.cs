@@ -6,6 +6,9 @@ namespace RentaDor.Random.MODEL
 {
 	/// <summary>
 	/// 表：T_Result
+	/// Holds the CID, name, street, house and area as plain strings, not as Ids of T_Person or
+	/// T_House. Later edits to those rows do not change a stored result.
+	/// Every string property stays null until set.
 	/// </summary>
 	public class T_Result
 	{
@@ -15,19 +18,12 @@ namespace RentaDor.Random.MODEL
 		/// ID
 		/// </summary>
 		private int  _id;
-		/// <summary>
-		/// Every string property stays null until set.
-		/// </summary>
 		public  int Id
 		{
 		  set{ _id=value;}
 		  get{return _id;}
 		}
         
-		/// <summary>
-		/// Holds the CID, name, street, house and area as plain strings, not as Ids of T_Person or
-		/// T_House. Later edits to those rows do not change a stored result.
-		/// </summary>
 		private string  _cID;
 		public  string CID
 		{
